@@ -1,0 +1,115 @@
+using Newtonsoft.Json;
+using SingleWindow_GARMENIX_Helper.Classes;
+using System;
+using System.Configuration;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Text;
+
+namespace SingleWindow_GARMENIX_Helper.Helper
+{
+    /// <summary>
+    /// Client of the single-window portal; created lazily through Default. One cookie container
+    /// keeps the portal session across all calls.
+    /// </summary>
+    class SW_Helper
+    {
+        static SW_Helper _default;
+        readonly string _portalUrl;
+        readonly CookieContainer _cookies = new CookieContainer();
+
+        private SW_Helper()
+        {
+            _portalUrl = ConfigurationManager.AppSettings["PortalUrl"];
+        }
+
+        public static SW_Helper Default
+        {
+            get
+            {
+                if (_default == null)
+                {
+                    _default = new SW_Helper();
+                }
+                return _default;
+            }
+        }
+
+        /// <summary>
+        /// GET when body is null, else POST of body as JSON; returns the reply's bytes.
+        /// </summary>
+        byte[] Send(string path, object body)
+        {
+            var request = (HttpWebRequest)WebRequest.Create(_portalUrl + path);
+            request.CookieContainer = _cookies;
+            if (body != null)
+            {
+                request.Method = "POST";
+                request.ContentType = "application/json;charset=UTF-8";
+                byte[] data = Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(body));
+                using (var stream = request.GetRequestStream())
+                {
+                    stream.Write(data, 0, data.Length);
+                }
+            }
+            using (var response = request.GetResponse())
+            using (var memory = new MemoryStream())
+            {
+                response.GetResponseStream().CopyTo(memory);
+                return memory.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// Sends and reads the JSON reply as T; null when the call fails.
+        /// </summary>
+        T Call<T>(string path, object body) where T : class
+        {
+            try
+            {
+                return JsonConvert.DeserializeObject<T>(Encoding.UTF8.GetString(Send(path, body)));
+            }
+            catch (Exception exp)
+            {
+                Console.WriteLine(exp.Message);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 验证码图片；each image replaces the code the portal takes next.
+        /// </summary>
+        public Image GetValidCodeImage()
+        {
+            try
+            {
+                return Image.FromStream(new MemoryStream(Send("login/validCode", null)));
+            }
+            catch (Exception exp)
+            {
+                Console.WriteLine(exp.Message);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 登录；message is the portal's reply, or the failure.
+        /// </summary>
+        public bool Login(string userName, string password, string validCode, out string message)
+        {
+            var result = Call<ResponseRoot>("login/login", new { userName, password, validCode });
+            message = result == null ? "无法连接单一窗口" : result.msg;
+            return result != null && result.code == "200";
+        }
+
+        /// <summary>
+        /// 退出登录
+        /// </summary>
+        public bool Logout()
+        {
+            var result = Call<ResponseRoot>("login/logout", new { });
+            return result != null && result.code == "200";
+        }
+    }
+}
