@@ -16,24 +16,10 @@ namespace SingleWindow_GARMENIX_Helper.Tests
             _fixture = fixture;
         }
 
-        internal static Frm_Main ShowSignedIn(PortalFixture fixture)
-        {
-            var form = new Frm_Main();
-            form.Show();
-            Application.DoEvents();
-            var login = form.Controls.OfType<UC_Login>().Single();
-            PortalFixture.Find<TextBox>(login, "txt_UserName").Text = "demo";
-            PortalFixture.Find<TextBox>(login, "txt_Password").Text = "demo123";
-            PortalFixture.Find<TextBox>(login, "txt_ValidCode").Text = fixture.Portal.LastValidCode;
-            PortalFixture.Find<Button>(login, "btn_Login").PerformClick();
-            Application.DoEvents();
-            return form;
-        }
-
         [Fact]
         public void Signing_in_shows_the_main_view_and_signing_out_returns_to_login_with_an_empty_code_box()
         {
-            var form = ShowSignedIn(_fixture);
+            var form = _fixture.ShowSignedIn();
             var login = form.Controls.OfType<UC_Login>().Single();
             var main = form.Controls.OfType<UC_Main>().Single();
             Assert.True(main.Visible);
@@ -74,7 +60,7 @@ namespace SingleWindow_GARMENIX_Helper.Tests
         [Fact]
         public void Closing_the_window_signs_out_of_the_portal()
         {
-            var form = ShowSignedIn(_fixture);
+            var form = _fixture.ShowSignedIn();
             Assert.Equal(1, _fixture.Portal.SignedInSessions);
 
             form.Close();

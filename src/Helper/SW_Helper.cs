@@ -1,6 +1,8 @@
 using Newtonsoft.Json;
 using SingleWindow_GARMENIX_Helper.Classes;
+using SingleWindow_GARMENIX_Helper.Classes.SurveyInteraction;
 using System;
+using System.Collections.Generic;
 using System.Configuration;
 using System.Drawing;
 using System.IO;
@@ -110,6 +112,40 @@ namespace SingleWindow_GARMENIX_Helper.Helper
         {
             var result = Call<ResponseRoot>("login/logout", new { });
             return result != null && result.code == "200";
+        }
+    
+        /// <summary>
+        /// 查询调查附件列表
+        /// </summary>
+        public List<InquiryWebAttachOrder> GetInquiryWebAttachList(string id)
+        {
+            return Call<GetInquiryWebAttachList_Response>("inquiry/attachList?id=" + Uri.EscapeDataString(id), null)?.data;
+        }
+
+        /// <summary>
+        /// 下载调查附件；null when the portal has no such file.
+        /// </summary>
+        public byte[] DownloadInquiryAttach(string affixAddress, string affixType, string affixName, string affixId)
+        {
+            try
+            {
+                return Send("inquiry/downloadAttach?affixId=" + Uri.EscapeDataString(affixId) + "&affixAddress=" + Uri.EscapeDataString(affixAddress)
+                    + "&affixType=" + Uri.EscapeDataString(affixType) + "&affixName=" + Uri.EscapeDataString(affixName), null);
+            }
+            catch (Exception exp)
+            {
+                Console.WriteLine(exp.Message);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 删除调查附件；the portal's message, which holds 成功 on success.
+        /// </summary>
+        public string DeleteInquiryGoodsAttach(string affixId, string affixNo)
+        {
+            var result = Call<ResponseRoot>("inquiry/deleteAttach", new { affixId, affixNo });
+            return result == null ? "删除失败" : result.msg;
         }
     }
 }

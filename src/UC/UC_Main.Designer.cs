@@ -24,8 +24,44 @@ namespace SingleWindow_GARMENIX_Helper.UC
 
         private void InitializeComponent()
         {
+            this.lbl_InquiryId = new System.Windows.Forms.Label();
+            this.txt_InquiryId = new System.Windows.Forms.TextBox();
+            this.btn_ViewAttach = new System.Windows.Forms.Button();
+            this.pnl_Attach = new System.Windows.Forms.Panel();
             this.btn_Logout = new System.Windows.Forms.Button();
             this.SuspendLayout();
+            // 
+            // lbl_InquiryId
+            // 
+            this.lbl_InquiryId.Location = new System.Drawing.Point(10, 14);
+            this.lbl_InquiryId.Name = "lbl_InquiryId";
+            this.lbl_InquiryId.Size = new System.Drawing.Size(70, 21);
+            this.lbl_InquiryId.Text = "调查编号";
+            // 
+            // txt_InquiryId
+            // 
+            this.txt_InquiryId.Location = new System.Drawing.Point(85, 12);
+            this.txt_InquiryId.Name = "txt_InquiryId";
+            this.txt_InquiryId.Size = new System.Drawing.Size(200, 21);
+            this.txt_InquiryId.TabIndex = 0;
+            // 
+            // btn_ViewAttach
+            // 
+            this.btn_ViewAttach.Location = new System.Drawing.Point(295, 10);
+            this.btn_ViewAttach.Name = "btn_ViewAttach";
+            this.btn_ViewAttach.Size = new System.Drawing.Size(90, 25);
+            this.btn_ViewAttach.TabIndex = 1;
+            this.btn_ViewAttach.Text = "查看附件";
+            this.btn_ViewAttach.Click += new System.EventHandler(this.btn_ViewAttach_Click);
+            // 
+            // pnl_Attach
+            // 
+            this.pnl_Attach.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnl_Attach.Location = new System.Drawing.Point(0, 45);
+            this.pnl_Attach.Name = "pnl_Attach";
+            this.pnl_Attach.Size = new System.Drawing.Size(1184, 516);
             // 
             // btn_Logout
             // 
@@ -41,6 +77,10 @@ namespace SingleWindow_GARMENIX_Helper.UC
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.lbl_InquiryId);
+            this.Controls.Add(this.txt_InquiryId);
+            this.Controls.Add(this.btn_ViewAttach);
+            this.Controls.Add(this.pnl_Attach);
             this.Controls.Add(this.btn_Logout);
             this.Name = "UC_Main";
             this.Size = new System.Drawing.Size(1184, 561);
@@ -50,6 +90,10 @@ namespace SingleWindow_GARMENIX_Helper.UC
 
         #endregion
 
+        private System.Windows.Forms.Label lbl_InquiryId;
+        private System.Windows.Forms.TextBox txt_InquiryId;
+        private System.Windows.Forms.Button btn_ViewAttach;
+        private System.Windows.Forms.Panel pnl_Attach;
         private System.Windows.Forms.Button btn_Logout;
     }
 }

@@ -1,5 +1,6 @@
 // Stand-in for the single-window portal, which can't be had here: sessions by cookie, a one-try
-// verification code drawn as a PNG, sign-in against the seeded users, and sign-out.
+// verification code drawn as a PNG, sign-in against the seeded users, sign-out, and enquiries'
+// attachments (list, download, delete).
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -26,9 +27,11 @@ namespace PortalStub
         readonly Dictionary<string, Session> _sessions = new Dictionary<string, Session>();
         readonly Random _random = new Random();
         readonly JObject _seed;
+        readonly string _seedDir;
 
         public PortalServer(string seedDir)
         {
+            _seedDir = seedDir;
             _seed = JObject.Parse(File.ReadAllText(Path.Combine(seedDir, "portal.json")));
         }
 
@@ -76,7 +79,7 @@ namespace PortalStub
                     using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8))
                         body = JObject.Parse(reader.ReadToEnd());
                 }
-                lock (session)
+                lock (_seed)
                 {
                     Route(context, session, context.Request.Url.AbsolutePath, body);
                 }
@@ -91,6 +94,7 @@ namespace PortalStub
         void Route(HttpListenerContext context, Session session, string path, JObject body)
         {
             var response = context.Response;
+            var query = context.Request.QueryString;
             switch (path)
             {
                 case "/login/validCode":
@@ -111,7 +115,34 @@ namespace PortalStub
                 Reply(response, 401, new { code = "401", msg = "未登录" });
                 return;
             }
+            switch (path)
+            {
+                case "/inquiry/attachList":
+                    var enquiry = _seed["enquiries"].FirstOrDefault(q => (string)q["id"] == query["id"]);
+                    Reply(response, 200, enquiry == null ? (object)new { code = "500", msg = "调查不存在" }
+                        : new { code = "200", msg = "查询成功", data = enquiry["attachments"] });
+                    return;
+                case "/inquiry/downloadAttach":
+                    var file = Attachment(query["affixId"], "affixAddress", query["affixAddress"]);
+                    if (file == null)
+                        Reply(response, 404, new { code = "404", msg = "附件不存在" });
+                    else
+                        Reply(response, 200, File.ReadAllBytes(Path.Combine(_seedDir, "files", (string)file["affixAddress"])), "application/octet-stream");
+                    return;
+                case "/inquiry/deleteAttach":
+                    var attachment = Attachment((string)body["affixId"], "affixNo", (string)body["affixNo"]);
+                    attachment?.Remove();
+                    Reply(response, 200, attachment == null ? new { code = "500", msg = "附件不存在，未删除" } : new { code = "200", msg = "删除成功" });
+                    return;
+            }
             Reply(response, 404, new { code = "404", msg = "未知请求 " + path });
+        }
+
+        /// <summary>The attachment with this affixId whose other key has this value, or null.</summary>
+        JToken Attachment(string affixId, string key, string value)
+        {
+            return _seed["enquiries"].SelectMany(q => q["attachments"])
+                .FirstOrDefault(a => (string)a["affixId"] == affixId && (string)a[key] == value);
         }
 
         object Login(Session session, JObject body)
