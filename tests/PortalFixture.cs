@@ -11,16 +11,21 @@ using Xunit;
 namespace SingleWindow_GARMENIX_Helper.Tests
 {
     /// <summary>
-    /// Starts the portal stand-in once, on the port of the program's own setting.
+    /// Starts the stand-ins of the portal and the PIT platform once, on the ports of the program's
+    /// own settings.
     /// </summary>
     public class PortalFixture
     {
         public PortalServer Portal { get; }
+        public PitServer Pit { get; }
 
         public PortalFixture()
         {
-            Portal = new PortalServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed"));
+            string seedDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed");
+            Portal = new PortalServer(seedDir);
             Portal.Start(new Uri(ConfigurationManager.AppSettings["PortalUrl"]).Port);
+            Pit = new PitServer(seedDir);
+            Pit.Start(new Uri(ConfigurationManager.AppSettings["PitUrl"]).Port);
         }
 
         /// <summary>

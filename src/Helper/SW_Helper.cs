@@ -1,5 +1,8 @@
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using SingleWindow_GARMENIX_Helper.Classes;
+using SingleWindow_GARMENIX_Helper.Classes.PIT;
+using SingleWindow_GARMENIX_Helper.Classes.SeHNum;
 using SingleWindow_GARMENIX_Helper.Classes.SurveyInteraction;
 using System;
 using System.Collections.Generic;
@@ -80,19 +83,28 @@ namespace SingleWindow_GARMENIX_Helper.Helper
         }
 
         /// <summary>
-        /// 验证码图片；each image replaces the code the portal takes next.
+        /// GET of a file; null when the call fails.
         /// </summary>
-        public Image GetValidCodeImage()
+        byte[] Download(string path)
         {
             try
             {
-                return Image.FromStream(new MemoryStream(Send("login/validCode", null)));
+                return Send(path, null);
             }
             catch (Exception exp)
             {
                 Console.WriteLine(exp.Message);
                 return null;
             }
+        }
+
+        /// <summary>
+        /// 验证码图片；each image replaces the code the portal takes next.
+        /// </summary>
+        public Image GetValidCodeImage()
+        {
+            byte[] image = Download("login/validCode");
+            return image == null ? null : Image.FromStream(new MemoryStream(image));
         }
 
         /// <summary>
@@ -127,16 +139,8 @@ namespace SingleWindow_GARMENIX_Helper.Helper
         /// </summary>
         public byte[] DownloadInquiryAttach(string affixAddress, string affixType, string affixName, string affixId)
         {
-            try
-            {
-                return Send("inquiry/downloadAttach?affixId=" + Uri.EscapeDataString(affixId) + "&affixAddress=" + Uri.EscapeDataString(affixAddress)
-                    + "&affixType=" + Uri.EscapeDataString(affixType) + "&affixName=" + Uri.EscapeDataString(affixName), null);
-            }
-            catch (Exception exp)
-            {
-                Console.WriteLine(exp.Message);
-                return null;
-            }
+            return Download("inquiry/downloadAttach?affixId=" + Uri.EscapeDataString(affixId) + "&affixAddress=" + Uri.EscapeDataString(affixAddress)
+                + "&affixType=" + Uri.EscapeDataString(affixType) + "&affixName=" + Uri.EscapeDataString(affixName));
         }
 
         /// <summary>
@@ -146,6 +150,46 @@ namespace SingleWindow_GARMENIX_Helper.Helper
         {
             var result = Call<ResponseRoot>("inquiry/deleteAttach", new { affixId, affixNo });
             return result == null ? "删除失败" : result.msg;
+        }
+    
+        /// <summary>
+        /// The session's rdTime, which the PIT calls carry.
+        /// </summary>
+        public string GetRdTime()
+        {
+            return (string)Call<JObject>("pit/rdTime", null)?["data"];
+        }
+
+        /// <summary>
+        /// 当前登录企业
+        /// </summary>
+        public PIT_EntInfo_Total GetEntInfo_PIT()
+        {
+            return Call<PIT_EntInfo_Response>("pit/entInfo", null)?.Data;
+        }
+
+        /// <summary>
+        /// 查询PIT证书列表
+        /// </summary>
+        public QueryPITCertList_Response QueryPITCerts(QueryPITCertList_Request query, string rdTime)
+        {
+            return Call<QueryPITCertList_Response>("pit/certList?rdtime=" + Uri.EscapeDataString(rdTime), query);
+        }
+
+        /// <summary>
+        /// 查询证书签名回执
+        /// </summary>
+        public List<PITCertReceipt> ViewCertReceipts_PIT(string docId, string rdTime)
+        {
+            return Call<ViewCertReceipts_Response>("pit/certReceipts?docId=" + Uri.EscapeDataString(docId) + "&rdtime=" + Uri.EscapeDataString(rdTime), null)?.data;
+        }
+
+        /// <summary>
+        /// 证书打印PDF；null when there is none.
+        /// </summary>
+        public byte[] ViewPitCertPrintPDF(string seqNo)
+        {
+            return Download("pit/certPrintPdf?seqNo=" + Uri.EscapeDataString(seqNo));
         }
     }
 }

@@ -1,5 +1,6 @@
-// Stand-in for the single-window portal, which can't be had here: it serves on 127.0.0.1 the calls
-// that SingleWindow_GARMENIX_Helper's SW_Helper makes, from the seed data in seed/.
+// Stand-ins for the single-window portal and the PIT platform, which can't be had here: they serve
+// on 127.0.0.1 the calls that SingleWindow_GARMENIX_Helper's SW_Helper and ValleVioPIT_Helper make,
+// from the seed data in seed/.
 using System;
 using System.Configuration;
 using System.IO;
@@ -11,9 +12,11 @@ namespace PortalStub
     {
         static void Main()
         {
-            var portal = new PortalServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed"));
-            portal.Start(int.Parse(ConfigurationManager.AppSettings["PortalPort"]));
-            Console.WriteLine("portal stand-in on http://127.0.0.1:" + ConfigurationManager.AppSettings["PortalPort"] + "/");
+            string seedDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed");
+            new PortalServer(seedDir).Start(int.Parse(ConfigurationManager.AppSettings["PortalPort"]));
+            new PitServer(seedDir).Start(int.Parse(ConfigurationManager.AppSettings["PitPort"]));
+            Console.WriteLine("portal stand-in on http://127.0.0.1:" + ConfigurationManager.AppSettings["PortalPort"]
+                + "/, PIT stand-in on http://127.0.0.1:" + ConfigurationManager.AppSettings["PitPort"] + "/");
             Thread.Sleep(Timeout.Infinite);
         }
     }
