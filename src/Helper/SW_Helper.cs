@@ -125,7 +125,7 @@ namespace SingleWindow_GARMENIX_Helper.Helper
             var result = Call<ResponseRoot>("login/logout", new { });
             return result != null && result.code == "200";
         }
-    
+
         /// <summary>
         /// 查询调查附件列表
         /// </summary>
@@ -151,7 +151,7 @@ namespace SingleWindow_GARMENIX_Helper.Helper
             var result = Call<ResponseRoot>("inquiry/deleteAttach", new { affixId, affixNo });
             return result == null ? "删除失败" : result.msg;
         }
-    
+
         /// <summary>
         /// The session's rdTime, which the PIT calls carry.
         /// </summary>
