@@ -32,6 +32,7 @@ namespace SingleWindow_GARMENIX_Helper
             uC_Login.Visible = false;
             uC_Main.Visible = true;
             uC_Main.Dock = DockStyle.Fill;
+            uC_Main.LogoutEvent -= UC_LogoutEvent;
             uC_Main.LogoutEvent += UC_LogoutEvent;
             // Starts the PIT upload, which needs the signed-in portal session.
             _ = PIT_Upload_Helper.Default;

@@ -47,6 +47,11 @@ namespace SingleWindow_GARMENIX_Helper.Tests
             Assert.Equal("Y", request.ThirdPartyInvFlag);
             Assert.Equal("12.5", request.TotalAmt);
             Assert.Equal("", IDeclTransFromTableDataHelper.ConvertCertDetailToCooDetails(Detail("AU", "0")).ThirdPartyInvFlag);
+
+            var bare = IDeclTransFromTableDataHelper.ConvertCertDetailToCooDetails(
+                IDeclTransFromTableDataHelper.ConvertDataRowToCertDetail(Table("cert_no").Rows.Add("C-2")));
+            Assert.Equal("", bare.ThirdPartyInvFlag);
+            Assert.Null(bare.OrgCodeText);
         }
 
         [Fact]
@@ -56,13 +61,14 @@ namespace SingleWindow_GARMENIX_Helper.Tests
             var table = Table("Serial:System.Int32", "HsCode", "goodstxtcn", "ProducerSecretFlag");
             table.Rows.Add(0, "6109100010", "棉制T恤", "1");
             table.Rows.Add(4, "6204620000", "棉制长裤", "0");
+            table.Rows.Add(5, "6110200000", "棉制毛衫", DBNull.Value);
 
             var goods = IDeclTransFromTableDataHelper.ConvertDataRowToCertGoodList(table, "S-1");
             Assert.All(goods, g => Assert.Equal("S-1", g.Single_no));
             var requests = IDeclTransFromTableDataHelper.ConvertCertGoodsToQueryCertGoods(goods, cert, "SEQ-9");
 
-            Assert.Equal(new[] { "1", "5" }, requests.Select(r => r.GNo));
-            Assert.Equal(new[] { "Y", "N" }, requests.Select(r => r.ProducerSertFlag));
+            Assert.Equal(new[] { "1", "5", "6" }, requests.Select(r => r.GNo));
+            Assert.Equal(new[] { "Y", "N", "N" }, requests.Select(r => r.ProducerSertFlag));
             Assert.Equal("棉制T恤", requests[0].GoodsName);
             Assert.All(requests, r => { Assert.Equal("SEQ-9", r.CooSeqNo); Assert.Equal("C-1", r.CertNo); Assert.Equal("N", r.GoodsItemFlag); });
         }

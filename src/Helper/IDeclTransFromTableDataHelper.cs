@@ -26,8 +26,8 @@ namespace SingleWindow_GARMENIX_Helper.Helper
             saveCert_Request.EntMgrNo = tableDetail.reg_no;
             saveCert_Request.OrgCode = tableDetail.ORG_CODE;
             // Keeps only the text before the first '(': "ABC(123)" gives "ABC". With no '(' the
-            // whole string is kept; a null cert_reg_config throws NullReferenceException.
-            saveCert_Request.OrgCodeText = tableDetail.cert_reg_config.Split('(')[0];
+            // whole string is kept; a null cert_reg_config leaves OrgCodeText null.
+            saveCert_Request.OrgCodeText = tableDetail.cert_reg_config?.Split('(')[0];
             saveCert_Request.CertType = tableDetail.CertType;
             saveCert_Request.CertNo = tableDetail.cert_no;
             saveCert_Request.CertStatus = tableDetail.origin_kind;
@@ -51,10 +51,9 @@ namespace SingleWindow_GARMENIX_Helper.Helper
             saveCert_Request.IntendExpDate = CommonMethods.ConvertToDateString(tableDetail.export_date);
             saveCert_Request.LoadPort = tableDetail.load_port;
             saveCert_Request.TransName = tableDetail.Tran_name;
-            // Only the exact string "1" becomes "Y"; any other value becomes an empty string, not
-            // "N". This throws when THIRD_INV_FLAG is null, for example when the column was
-            // missing or DBNull during row conversion.
-            saveCert_Request.ThirdPartyInvFlag = tableDetail.THIRD_INV_FLAG.Equals("1") ? "Y" : "";
+            // Only the exact string "1" becomes "Y"; any other value, null included (a column
+            // missing or DBNull during row conversion), becomes an empty string, not "N".
+            saveCert_Request.ThirdPartyInvFlag = "1".Equals(tableDetail.THIRD_INV_FLAG) ? "Y" : "";
             saveCert_Request.TradeModeCodeText = tableDetail.trade_mode;
             saveCert_Request.TradeModeCode = tableDetail.trade_mode_code;
             saveCert_Request.ContractNo = tableDetail.so_no;
@@ -110,7 +109,7 @@ namespace SingleWindow_GARMENIX_Helper.Helper
                     GoodsOriginCountry = item.GoodsOriginCountryCode,
                     PackType = item.PackType,
                     GoodsTaxRate = item.Old_Cert_Tax_Rate,
-                    ProducerSertFlag= item.ProducerSecretFlag.Equals("1")?"Y":"N",
+                    ProducerSertFlag= "1".Equals(item.ProducerSecretFlag)?"Y":"N",
                     GoodsItemFlag = "N"//这里死是因为大陆单证暂时不支持填写，固定N
                 };
                 cooGoods.Add(cooGood);

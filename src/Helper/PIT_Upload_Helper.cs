@@ -16,6 +16,7 @@ namespace SingleWindow_GARMENIX_Helper.Helper
         static PIT_Upload_Helper _default;
         System.Timers.Timer _timer;
         ConfigManager _configManager;
+        readonly object _passLock = new object();
 
         string _rdTime = "";
         string _compCode = "";
@@ -38,8 +39,8 @@ namespace SingleWindow_GARMENIX_Helper.Helper
 
             _configManager = new ConfigManager();
 
-            // Elapsed runs on a thread-pool thread, so a slow pass can overlap the next tick;
-            // nothing here serialises passes.
+            // Elapsed runs on a thread-pool thread, so a slow pass can outlast the next tick;
+            // Timer_Elapsed then skips that tick.
             _timer = new Timer(300 * 1000);  //ms  5分钟
             _timer.Elapsed += new ElapsedEventHandler(Timer_Elapsed);
             _timer.Start();
@@ -72,14 +73,24 @@ namespace SingleWindow_GARMENIX_Helper.Helper
 
         /// <summary>
         /// The setting is re-read on every tick, so enabling or disabling upload takes effect
-        /// without a restart.
+        /// without a restart. A tick that comes while the last pass still runs is skipped, so no
+        /// invoice is uploaded twice.
         /// </summary>
         void Timer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            bool needToUploadPit = _configManager.GetPitSetting();
+            if (!System.Threading.Monitor.TryEnter(_passLock))
+                return;
+            try
+            {
+                bool needToUploadPit = _configManager.GetPitSetting();
 
-            if (needToUploadPit)
-                ProcessUploadPitCertData();
+                if (needToUploadPit)
+                    ProcessUploadPitCertData();
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(_passLock);
+            }
         }
 
 
