@@ -5,7 +5,6 @@ namespace SingleWindow_GARMENIX_Helper.WCF_HQ {
     using System.Xml.Serialization;
     using System;
     using System.Web.Services.Protocols;
-    using System.Xml.Serialization;
     
     
     /// <remarks/>

@@ -1,5 +1,3 @@
-using System.Collections.Generic;
-
 namespace SingleWindow_GARMENIX_Helper.Classes.PIT
 {
     using System.Collections.Generic;

@@ -1,5 +1,3 @@
-using System;
-
 namespace SingleWindow_GARMENIX_Helper.Classes.PIT
 {
     using System;
