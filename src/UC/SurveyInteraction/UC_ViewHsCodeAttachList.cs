@@ -273,7 +273,7 @@ namespace SingleWindow_GARMENIX_Helper.UC.SurveyInteraction
             {
                 int rowIndex = e.RowIndex;
                 DataGridViewRow row = dataGridView1.Rows[rowIndex];                
-                var orderList = row.DataBoundItem as Classes.SurveyInteraction.InquiryWebAttachOrder;
+                var attachOrder = row.DataBoundItem as Classes.SurveyInteraction.InquiryWebAttachOrder;
                 // Dispatch is by column Name, so "btnDownload" and "btnDelete" must match the
                 // names set in InitDataGridView. Clicks on any other column fall through and do
                 // nothing.
@@ -281,17 +281,17 @@ namespace SingleWindow_GARMENIX_Helper.UC.SurveyInteraction
                 {
                     case "btnDownload":
                         var Results = SingleWindow_GARMENIX_Helper.Helper.SW_Helper.Default.
-                            DownloadInquiryAttach(orderList.affixAddress, orderList.affixType,orderList.affixName, orderList.affixId);
+                            DownloadInquiryAttach(attachOrder.affixAddress, attachOrder.affixType,attachOrder.affixName, attachOrder.affixId);
                         // Nothing is saved when the download returns null or no bytes.
                         if (Results != null && Results.Length > 0)
                         {
                             // The type argument is always "PDF" here, whatever the attachment's
                             // affixType is.
-                            SingleWindow_GARMENIX_Helper.Helper.FileHelper.SaveFile(Results, orderList.affixName, "PDF");
+                            SingleWindow_GARMENIX_Helper.Helper.FileHelper.SaveFile(Results, attachOrder.affixName, "PDF");
                         }
                         break;
                     case "btnDelete":
-                        string deleteResult = SingleWindow_GARMENIX_Helper.Helper.SW_Helper.Default.DeleteInquiryGoodsAttach(orderList.affixId, orderList.affixNo);
+                        string deleteResult = SingleWindow_GARMENIX_Helper.Helper.SW_Helper.Default.DeleteInquiryGoodsAttach(attachOrder.affixId, attachOrder.affixNo);
                         // Success is judged only by the reply text containing "成功". Any other
                         // reply leaves the grid unchanged.
                         if (deleteResult.Contains("成功"))
